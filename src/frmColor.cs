@@ -34,7 +34,14 @@ namespace 劫个色
             // Coordinates are client-area pixels used as bitmap pixels, so this assumes the file
             // is drawn unscaled from the top-left; a click past the bitmap's width or height makes
             // GetPixel throw.
-            myColor = m_bitmap.GetPixel(e.X, e.Y);
+            try
+            {
+                myColor = m_bitmap.GetPixel(e.X, e.Y);
+            }
+            finally
+            {
+                m_bitmap.Dispose();
+            }
             fMain.txtRGB.Text = System.Drawing.ColorTranslator.ToHtml(myColor);
             fMain.lbR.Visible = true;
             fMain.lbG.Visible = true;
@@ -50,7 +57,6 @@ namespace 劫个色
             fMain.pColor.BackColor = Color.FromArgb(myColor.R, myColor.G, myColor.B);
             fMain.HtmlColors.Add(System.Drawing.ColorTranslator.ToHtml(myColor));
             fMain.TopMost = true;
-            m_bitmap.Dispose();
         }
     }
 }
