@@ -30,17 +30,17 @@ namespace 劫个色
             fMain.Visible = true;
             // The file is reloaded on every click and sampled here, not taken from the on-screen
             // image.
-            Bitmap m_bitmap = new Bitmap(AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "color.bmp");
+            Bitmap bitmap = new Bitmap(AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "color.bmp");
             // Coordinates are client-area pixels used as bitmap pixels, so this assumes the file
             // is drawn unscaled from the top-left; a click past the bitmap's width or height makes
             // GetPixel throw.
             try
             {
-                myColor = m_bitmap.GetPixel(e.X, e.Y);
+                myColor = bitmap.GetPixel(e.X, e.Y);
             }
             finally
             {
-                m_bitmap.Dispose();
+                bitmap.Dispose();
             }
             fMain.txtRGB.Text = System.Drawing.ColorTranslator.ToHtml(myColor);
             fMain.lbR.Visible = true;

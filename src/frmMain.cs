@@ -23,12 +23,12 @@ namespace 劫个色
             }
             this.Visible = false;
             Rectangle bounds = Screen.PrimaryScreen.Bounds;
-            Bitmap m_bitmap = new Bitmap(bounds.Width, bounds.Height);
-            Graphics g = Graphics.FromImage(m_bitmap);
+            Bitmap bitmap = new Bitmap(bounds.Width, bounds.Height);
+            Graphics g = Graphics.FromImage(bitmap);
             g.CopyFromScreen(bounds.Location, Point.Empty, bounds.Size);
             g.Dispose();
-            m_bitmap.Save(AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "color.bmp", ImageFormat.Bmp);
-            m_bitmap.Dispose();
+            bitmap.Save(AppDomain.CurrentDomain.SetupInformation.ApplicationBase + "color.bmp", ImageFormat.Bmp);
+            bitmap.Dispose();
             fColor = new frmColor(this);
             fColor.Show();
         }
