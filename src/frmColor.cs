@@ -42,7 +42,7 @@ namespace 劫个色
             {
                 bitmap.Dispose();
             }
-            fMain.txtRGB.Text = System.Drawing.ColorTranslator.ToHtml(myColor);
+            fMain.txtRGB.Text = ColorTranslator.ToHtml(myColor);
             fMain.lbR.Visible = true;
             fMain.lbG.Visible = true;
             fMain.lbB.Visible = true;
@@ -55,7 +55,7 @@ namespace 劫个色
             RGBB.Add("B:" + myColor.B.ToString());
             // Rebuilt from R, G and B alone so the swatch is fully opaque.
             fMain.pColor.BackColor = Color.FromArgb(myColor.R, myColor.G, myColor.B);
-            fMain.HtmlColors.Add(System.Drawing.ColorTranslator.ToHtml(myColor));
+            fMain.HtmlColors.Add(ColorTranslator.ToHtml(myColor));
             fMain.TopMost = true;
         }
     }
